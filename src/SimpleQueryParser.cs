@@ -97,10 +97,10 @@ public class SimpleQueryParser : Parser
     /// Holds the tree built by one rule. The setter casts, so assigning a non-CommonTree node
     /// throws.
     /// </summary>
-    public class boolCommonExpression_return : ParserRuleReturnScope
+    public class boolCommonExpression_return : ParserRuleReturnScope<IToken>
     {
         private CommonTree tree;
-        override public object Tree
+        public object Tree
         {
             get { return tree; }
             set { tree = (CommonTree)value; }
@@ -133,7 +133,7 @@ public class SimpleQueryParser : Parser
                 // A nil root collects the expression and the EOF node as siblings. With two
                 // children, RulePostProcessing keeps the nil root, so callers receive a list whose
                 // first child is the expression and whose last child is the EOF node.
-                root_0 = (CommonTree)adaptor.GetNilNode();
+                root_0 = (CommonTree)adaptor.Nil();
 
                 // SimpleQuery.g:12:23: ( andExpression )
                 // SimpleQuery.g:12:25: andExpression
@@ -144,7 +144,7 @@ public class SimpleQueryParser : Parser
                     // Pops the follow set pushed just before the call. Every PushFollow must be
                     // matched by exactly one decrement, or error recovery resynchronises on the
                     // wrong token set.
-                    state.followingStackPointer--;
+                    state._fsp--;
 
                     adaptor.AddChild(root_0, andExpression1.Tree);
 
@@ -186,10 +186,10 @@ public class SimpleQueryParser : Parser
 
     } // $ANTLR end "boolCommonExpression"
 
-    public class andExpression_return : ParserRuleReturnScope
+    public class andExpression_return : ParserRuleReturnScope<IToken>
     {
         private CommonTree tree;
-        override public object Tree
+        public object Tree
         {
             get { return tree; }
             set { tree = (CommonTree)value; }
@@ -220,12 +220,12 @@ public class SimpleQueryParser : Parser
             // SimpleQuery.g:14:15: ( orExpression ( AND ^ orExpression )* )
             // SimpleQuery.g:14:17: orExpression ( AND ^ orExpression )*
             {
-                root_0 = (CommonTree)adaptor.GetNilNode();
+                root_0 = (CommonTree)adaptor.Nil();
 
                 PushFollow(FOLLOW_orExpression_in_andExpression90);
                 orExpression3 = orExpression();
 
-                state.followingStackPointer--;
+                state._fsp--;
 
                 adaptor.AddChild(root_0, orExpression3.Tree);
                 // SimpleQuery.g:14:30: ( AND ^ orExpression )*
@@ -257,7 +257,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_orExpression_in_andExpression96);
                                 orExpression5 = orExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, orExpression5.Tree);
 
@@ -289,10 +289,10 @@ public class SimpleQueryParser : Parser
 
     } // $ANTLR end "andExpression"
 
-    public class orExpression_return : ParserRuleReturnScope
+    public class orExpression_return : ParserRuleReturnScope<IToken>
     {
         private CommonTree tree;
-        override public object Tree
+        public object Tree
         {
             get { return tree; }
             set { tree = (CommonTree)value; }
@@ -322,12 +322,12 @@ public class SimpleQueryParser : Parser
             // SimpleQuery.g:17:16: ( compareExpression ( OR ^ compareExpression )* )
             // SimpleQuery.g:17:18: compareExpression ( OR ^ compareExpression )*
             {
-                root_0 = (CommonTree)adaptor.GetNilNode();
+                root_0 = (CommonTree)adaptor.Nil();
 
                 PushFollow(FOLLOW_compareExpression_in_orExpression112);
                 compareExpression6 = compareExpression();
 
-                state.followingStackPointer--;
+                state._fsp--;
 
                 adaptor.AddChild(root_0, compareExpression6.Tree);
                 // SimpleQuery.g:17:36: ( OR ^ compareExpression )*
@@ -357,7 +357,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_compareExpression_in_orExpression118);
                                 compareExpression8 = compareExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, compareExpression8.Tree);
 
@@ -389,10 +389,10 @@ public class SimpleQueryParser : Parser
 
     } // $ANTLR end "orExpression"
 
-    public class compareExpression_return : ParserRuleReturnScope
+    public class compareExpression_return : ParserRuleReturnScope<IToken>
     {
         private CommonTree tree;
-        override public object Tree
+        public object Tree
         {
             get { return tree; }
             set { tree = (CommonTree)value; }
@@ -444,12 +444,12 @@ public class SimpleQueryParser : Parser
         try
         {
             {
-                root_0 = (CommonTree)adaptor.GetNilNode();
+                root_0 = (CommonTree)adaptor.Nil();
 
                 PushFollow(FOLLOW_notExpression_in_compareExpression131);
                 notExpression9 = notExpression();
 
-                state.followingStackPointer--;
+                state._fsp--;
 
                 adaptor.AddChild(root_0, notExpression9.Tree);
                 // SimpleQuery.g: ( EQ ^ notExpression )*
@@ -481,7 +481,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_notExpression_in_compareExpression137);
                                 notExpression11 = notExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, notExpression11.Tree);
 
@@ -515,7 +515,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_notExpression_in_compareExpression145);
                                 notExpression13 = notExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, notExpression13.Tree);
 
@@ -549,7 +549,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_notExpression_in_compareExpression153);
                                 notExpression15 = notExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, notExpression15.Tree);
 
@@ -583,7 +583,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_notExpression_in_compareExpression161);
                                 notExpression17 = notExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, notExpression17.Tree);
 
@@ -617,7 +617,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_notExpression_in_compareExpression169);
                                 notExpression19 = notExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, notExpression19.Tree);
 
@@ -652,7 +652,7 @@ public class SimpleQueryParser : Parser
                                 PushFollow(FOLLOW_notExpression_in_compareExpression177);
                                 notExpression21 = notExpression();
 
-                                state.followingStackPointer--;
+                                state._fsp--;
 
                                 adaptor.AddChild(root_0, notExpression21.Tree);
 
@@ -684,10 +684,10 @@ public class SimpleQueryParser : Parser
 
     } // $ANTLR end "compareExpression"
 
-    public class notExpression_return : ParserRuleReturnScope
+    public class notExpression_return : ParserRuleReturnScope<IToken>
     {
         private CommonTree tree;
-        override public object Tree
+        public object Tree
         {
             get { return tree; }
             set { tree = (CommonTree)value; }
@@ -717,7 +717,7 @@ public class SimpleQueryParser : Parser
             // SimpleQuery.g:21:15: ( ( NOT ^)? atom )
             // SimpleQuery.g:21:17: ( NOT ^)? atom
             {
-                root_0 = (CommonTree)adaptor.GetNilNode();
+                root_0 = (CommonTree)adaptor.Nil();
 
                 // SimpleQuery.g:21:17: ( NOT ^)?
                 int alt4 = 2;
@@ -747,7 +747,7 @@ public class SimpleQueryParser : Parser
                 PushFollow(FOLLOW_atom_in_notExpression197);
                 atom23 = atom();
 
-                state.followingStackPointer--;
+                state._fsp--;
 
                 adaptor.AddChild(root_0, atom23.Tree);
 
@@ -774,10 +774,10 @@ public class SimpleQueryParser : Parser
 
     } // $ANTLR end "notExpression"
 
-    public class atom_return : ParserRuleReturnScope
+    public class atom_return : ParserRuleReturnScope<IToken>
     {
         private CommonTree tree;
-        override public object Tree
+        public object Tree
         {
             get { return tree; }
             set { tree = (CommonTree)value; }
@@ -855,7 +855,7 @@ public class SimpleQueryParser : Parser
                 case 1:
                     // SimpleQuery.g:23:11: STRINGLITERAL
                     {
-                        root_0 = (CommonTree)adaptor.GetNilNode();
+                        root_0 = (CommonTree)adaptor.Nil();
 
                         STRINGLITERAL24 = (IToken)Match(input, STRINGLITERAL, FOLLOW_STRINGLITERAL_in_atom209);
                         STRINGLITERAL24_tree = (CommonTree)adaptor.Create(STRINGLITERAL24);
@@ -867,7 +867,7 @@ public class SimpleQueryParser : Parser
                 case 2:
                     // SimpleQuery.g:24:7: BOOLLITERAL
                     {
-                        root_0 = (CommonTree)adaptor.GetNilNode();
+                        root_0 = (CommonTree)adaptor.Nil();
 
                         BOOLLITERAL25 = (IToken)Match(input, BOOLLITERAL, FOLLOW_BOOLLITERAL_in_atom215);
                         BOOLLITERAL25_tree = (CommonTree)adaptor.Create(BOOLLITERAL25);
@@ -879,7 +879,7 @@ public class SimpleQueryParser : Parser
                 case 3:
                     // SimpleQuery.g:25:7: INTLITERAL
                     {
-                        root_0 = (CommonTree)adaptor.GetNilNode();
+                        root_0 = (CommonTree)adaptor.Nil();
 
                         INTLITERAL26 = (IToken)Match(input, INTLITERAL, FOLLOW_INTLITERAL_in_atom220);
                         INTLITERAL26_tree = (CommonTree)adaptor.Create(INTLITERAL26);
@@ -891,7 +891,7 @@ public class SimpleQueryParser : Parser
                 case 4:
                     // SimpleQuery.g:26:7: ENTITYNAME
                     {
-                        root_0 = (CommonTree)adaptor.GetNilNode();
+                        root_0 = (CommonTree)adaptor.Nil();
 
                         ENTITYNAME27 = (IToken)Match(input, ENTITYNAME, FOLLOW_ENTITYNAME_in_atom226);
                         ENTITYNAME27_tree = (CommonTree)adaptor.Create(ENTITYNAME27);
@@ -905,13 +905,13 @@ public class SimpleQueryParser : Parser
                     {
                         // The parentheses are matched but never added to the tree. Grouping
                         // survives only in the tree's shape: "(a or b) eq c" gives eq(or(a,b),c).
-                        root_0 = (CommonTree)adaptor.GetNilNode();
+                        root_0 = (CommonTree)adaptor.Nil();
 
                         LPAREN28 = (IToken)Match(input, LPAREN, FOLLOW_LPAREN_in_atom233);
                         PushFollow(FOLLOW_andExpression_in_atom236);
                         andExpression29 = andExpression();
 
-                        state.followingStackPointer--;
+                        state._fsp--;
 
                         adaptor.AddChild(root_0, andExpression29.Tree);
                         // A missing closing parenthesis is reported here, and the handler below
