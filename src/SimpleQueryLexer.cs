@@ -46,9 +46,9 @@ public class SimpleQueryLexer : Lexer
     public override void mTokens()
     {
         int c = input.LA(1);
-        if (c == ' ' || c == '\t' || c == '\r' || c == '\n')
+        if (IsWhiteSpace(c))
         {
-            while (input.LA(1) == ' ' || input.LA(1) == '\t' || input.LA(1) == '\r' || input.LA(1) == '\n')
+            while (IsWhiteSpace(input.LA(1)))
                 input.Consume();
             state.type = SimpleQueryParser.WS;
             state.channel = TokenChannels.Hidden;
@@ -83,6 +83,11 @@ public class SimpleQueryLexer : Lexer
         {
             throw new NoViableAltException("", 0, 0, input);
         }
+    }
+
+    private static bool IsWhiteSpace(int c)
+    {
+        return c == ' ' || c == '\t' || c == '\r' || c == '\n';
     }
 
     private static bool IsWordStart(int c)

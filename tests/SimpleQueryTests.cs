@@ -65,7 +65,6 @@ public class SimpleQueryTests
     [InlineData("a eq 'b", "line 1:8 mismatched character '<EOF>' expecting '''", "line 1:8 no viable alternative at input '<EOF>'")]
     public void ReportsEachErrorPath(string text, string lexerErrors, string parserErrors)
     {
-        var result = Parse(text);
-        Assert.Equal(new[] { lexerErrors, parserErrors }, result.Skip(1));
+        Assert.Equal(new[] { lexerErrors, parserErrors }, Parse(text).Skip(1));
     }
 }
