@@ -163,7 +163,7 @@ public class SimpleQueryParser : Parser
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
         }
 
@@ -176,7 +176,7 @@ public class SimpleQueryParser : Parser
             Recover(input, re);
             // The error node spans from the rule's first token to the last token consumed during
             // recovery.
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), re);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
         }
         finally
@@ -271,7 +271,7 @@ public class SimpleQueryParser : Parser
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
         }
 
@@ -279,7 +279,7 @@ public class SimpleQueryParser : Parser
         {
             ReportError(re);
             Recover(input, re);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), re);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
         }
         finally
@@ -371,7 +371,7 @@ public class SimpleQueryParser : Parser
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
         }
 
@@ -379,7 +379,7 @@ public class SimpleQueryParser : Parser
         {
             ReportError(re);
             Recover(input, re);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), re);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
         }
         finally
@@ -666,7 +666,7 @@ public class SimpleQueryParser : Parser
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
         }
 
@@ -674,7 +674,7 @@ public class SimpleQueryParser : Parser
         {
             ReportError(re);
             Recover(input, re);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), re);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
         }
         finally
@@ -756,7 +756,7 @@ public class SimpleQueryParser : Parser
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
         }
 
@@ -764,7 +764,7 @@ public class SimpleQueryParser : Parser
         {
             ReportError(re);
             Recover(input, re);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), re);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
         }
         finally
@@ -927,7 +927,7 @@ public class SimpleQueryParser : Parser
             retval.Stop = input.LT(-1);
 
             retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            adaptor.SetTokenBoundaries(retval.Tree, (IToken)retval.Start, (IToken)retval.Stop);
+            adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
         }
 
@@ -935,7 +935,7 @@ public class SimpleQueryParser : Parser
         {
             ReportError(re);
             Recover(input, re);
-            retval.Tree = (CommonTree)adaptor.ErrorNode(input, (IToken)retval.Start, input.LT(-1), re);
+            retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
 
         }
         finally
