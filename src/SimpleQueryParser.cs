@@ -1,10 +1,7 @@
 using System;
-using System.Linq;
 using System.Text;
 using Antlr.Runtime;
-using Hashtable = System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
-using ITree = Antlr.Runtime.Tree.ITree;
 
 /// <summary>
 /// Builds a tree from a token stream by recursive descent. Precedence, from loosest to tightest, is
