@@ -841,10 +841,7 @@ public class SimpleQueryParser : Parser
                 // exception is caught by this rule's own handler below, reported, and replaced by
                 // an error node.
                 default:
-                    NoViableAltException nvae_d5s0 =
-                        new NoViableAltException("", 10, 0, input);
-
-                    throw nvae_d5s0;
+                    throw new NoViableAltException("", 10, 0, input);
             }
 
             switch (alt5)
